@@ -1,0 +1,58 @@
+using Microsoft.VisualBasic.Logging;
+
+namespace AP_8__IP_et_sous_réseaux
+{
+    internal partial class Global
+    {
+        public static string AdresseIP
+        {
+            get { return adresseIP; }
+            set { adresseIP = value; }
+        }
+
+        public static string[] TabIP
+        {
+            get { return tabIP;}
+            set { tabIP = value; }
+        }
+
+        public static string AdresseIPBinaire
+        {
+            get { return adresseIPBinaire; }
+            set { adresseIPBinaire = value; }
+        }
+
+        public static int CIDR
+        {
+            get { return cidr; }
+            set { cidr = value; }
+        }
+
+        #region Méthodes
+
+        /// <summary>
+        /// Réinitialiser les valeurs
+        /// </summary>
+        public static void Reinitialiser()
+        {
+            AdresseIP = "";
+            TabIP = new[] { "", "", "", "" };
+            AdresseIPBinaire = "";
+            CIDR = -1;
+        }
+
+        /// <summary>
+        /// Verifier si les champs sont complets
+        /// </summary>
+        public static bool DonneesCompletes()
+        {
+            if(AdresseIP == "") return false;
+            if(TabIP.Contains("")) return false;
+            if(AdresseIPBinaire == "") return false;
+            if (CIDR == -1) return false;
+            return true;
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,13 @@
+namespace AP_8__IP_et_sous_réseaux
+{
+    internal static class Program
+    {
+        [STAThread]
+        private static void Main()
+        {
+            // To customize application configuration such as set high DPI settings or default font,
+            // see https://aka.ms/applicationconfiguration.
+            ApplicationConfiguration.Initialize();
+        }
+    }
+}
