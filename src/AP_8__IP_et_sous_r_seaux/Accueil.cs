@@ -5,8 +5,15 @@ namespace AP_8__IP_et_sous_réseaux
 {
     public partial class Accueil : Form
     {
+        public Accueil()
+        {
+            InitializeComponent();
+            Global.Reinitialiser();
+        }
 
         #region Méthodes génerés par le designer de Visual
+
+        private System.ComponentModel.IContainer components = null;
 
         protected override void Dispose(bool disposing)
         {
@@ -15,6 +22,14 @@ namespace AP_8__IP_et_sous_réseaux
                 components.Dispose();
             }
             base.Dispose(disposing);
+        }
+
+        /// <summary>
+        /// Initialiser les contrôles du formulaire
+        /// </summary>
+        private void InitializeComponent()
+        {
+            Text = "IP et sous-réseaux";
         }
 
         #endregion

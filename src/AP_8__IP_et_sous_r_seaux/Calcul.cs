@@ -6,8 +6,14 @@ namespace AP_8__IP_et_sous_réseaux
 {
     public partial class Calcul : Form
     {
+        public Calcul()
+        {
+            InitializeComponent();
+        }
 
         #region Méthodes génerés par le designer de Visual
+
+        private System.ComponentModel.IContainer components = null;
 
         protected override void Dispose(bool disposing)
         {
@@ -16,6 +22,14 @@ namespace AP_8__IP_et_sous_réseaux
                 components.Dispose();
             }
             base.Dispose(disposing);
+        }
+
+        /// <summary>
+        /// Initialiser les contrôles du formulaire
+        /// </summary>
+        private void InitializeComponent()
+        {
+            Text = "Calcul";
         }
 
         #endregion

@@ -4,6 +4,11 @@ namespace AP_8__IP_et_sous_réseaux
 {
     internal partial class Global
     {
+        private static string adresseIP;
+        private static string[] tabIP;
+        private static string adresseIPBinaire;
+        private static int cidr;
+
         public static string AdresseIP
         {
             get { return adresseIP; }
