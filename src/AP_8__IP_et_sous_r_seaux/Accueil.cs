@@ -11,9 +11,24 @@ namespace AP_8__IP_et_sous_réseaux
             Global.Reinitialiser();
         }
 
+        /// <summary>
+        /// Enregistrer l'adresse et le CIDR saisis, puis ouvrir le calcul
+        /// </summary>
+        private void btnCalculer_Click(object sender, EventArgs e)
+        {
+            Global.AdresseIP = txtAdresseIP.Text;
+            Global.TabIP = Global.AdresseIP.Split('.');
+            Global.AdresseIPBinaire = string.Concat(Global.TabIP.Select(p => p == "" ? "" : Convert.ToString(int.Parse(p), 2).PadLeft(8, '0')));
+            Global.CIDR = txtCIDR.Text == "" ? -1 : int.Parse(txtCIDR.Text);
+            if (!Global.DonneesCompletes()) MessageBox.Show("Veuillez remplir tous les champs");
+            else new Calcul().Show();
+        }
+
         #region Méthodes génerés par le designer de Visual
 
         private System.ComponentModel.IContainer components = null;
+        private TextBox txtAdresseIP, txtCIDR;
+        private Button btnCalculer;
 
         protected override void Dispose(bool disposing)
         {
@@ -29,6 +44,11 @@ namespace AP_8__IP_et_sous_réseaux
         /// </summary>
         private void InitializeComponent()
         {
+            txtAdresseIP = new TextBox { Name = "txtAdresseIP", Location = new Point(90, 10) };
+            txtCIDR = new TextBox { Name = "txtCIDR", Location = new Point(90, 40) };
+            btnCalculer = new Button { Name = "btnCalculer", Text = "Calculer", Location = new Point(90, 70) };
+            btnCalculer.Click += btnCalculer_Click;
+            Controls.AddRange(new Control[] { new Label { Text = "Adresse IP", Location = new Point(10, 13) }, txtAdresseIP, new Label { Text = "CIDR", Location = new Point(10, 43) }, txtCIDR, btnCalculer });
             Text = "IP et sous-réseaux";
         }
 
