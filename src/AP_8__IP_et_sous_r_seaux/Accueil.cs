@@ -18,8 +18,8 @@ namespace AP_8__IP_et_sous_réseaux
         {
             Global.AdresseIP = txtAdresseIP.Text;
             Global.TabIP = Global.AdresseIP.Split('.');
-            Global.AdresseIPBinaire = string.Concat(Global.TabIP.Select(p => p == "" ? "" : Convert.ToString(int.Parse(p), 2).PadLeft(8, '0')));
-            Global.CIDR = txtCIDR.Text == "" ? -1 : int.Parse(txtCIDR.Text);
+            Global.AdresseIPBinaire = string.Concat(Global.TabIP.Select(p => byte.TryParse(p, out byte octet) ? Convert.ToString(octet, 2).PadLeft(8, '0') : ""));
+            Global.CIDR = int.TryParse(txtCIDR.Text, out int cidr) ? cidr : -1;
             if (!Global.DonneesCompletes()) MessageBox.Show("Veuillez remplir tous les champs");
             else new Calcul().Show();
         }

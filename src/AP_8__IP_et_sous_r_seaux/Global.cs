@@ -47,14 +47,14 @@ namespace AP_8__IP_et_sous_réseaux
         }
 
         /// <summary>
-        /// Verifier si les champs sont complets
+        /// Verifier si les champs sont complets et valides
         /// </summary>
         public static bool DonneesCompletes()
         {
             if(AdresseIP == "") return false;
-            if(TabIP.Contains("")) return false;
-            if(AdresseIPBinaire == "") return false;
-            if (CIDR == -1) return false;
+            if(TabIP.Contains("") || TabIP.Length != 4) return false;
+            if(AdresseIPBinaire.Length != 32) return false;
+            if (CIDR < 0 || CIDR > 32) return false;
             return true;
         }
 

@@ -20,7 +20,6 @@ namespace AP_8__IP_et_sous_réseaux
         public static void Initialize()
         {
             Application.EnableVisualStyles();
-            Application.SetCompatibleTextRenderingDefault(false);
         }
     }
 }
