@@ -1,4 +1,3 @@
-using AP_8__IP_et_sous_réseaux;
 using System.Linq.Expressions;
 using static System.Net.Mime.MediaTypeNames;
 
